@@ -47,9 +47,7 @@ namespace crystal
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string key = null;
-
-            return key;
+            return null;
         }
     }
 }
